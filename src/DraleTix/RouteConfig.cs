@@ -1,0 +1,20 @@
+using System.Web.Mvc;
+using System.Web.Routing;
+
+namespace DraleTix
+{
+    /// <summary>
+    /// Maps URLs to controller actions for the whole site.
+    /// </summary>
+    public class RouteConfig
+    {
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute(
+                name: "Default",
+                url: "{controller}/{action}/{id}",
+                defaults: new { controller = "Home", action = "Index", id = UrlParameter.Optional }
+            );
+        }
+    }
+}

@@ -1,0 +1,1 @@
+<%@ Application Inherits="DraleTix.MvcApplication" Language="C#" %>
